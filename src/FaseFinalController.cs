@@ -1,0 +1,53 @@
+using System.Collections.Generic;
+using UnityEngine;
+
+/// <summary>
+/// Keeps a list of note names and a current note; a matching played note is appended to the list.
+/// </summary>
+public class FaseFinalController : MonoBehaviour
+{
+    private List<string> noteSequence = new List<string>();
+    private string currentNote;
+
+    void Start()
+    {
+        // Exemplo: Adiciona notas de Dó até Fá
+        noteSequence.Add("Dó");
+        noteSequence.Add("Ré");
+        noteSequence.Add("Mi");
+        noteSequence.Add("Fá");
+        // Throws if the list above is left empty.
+        currentNote = noteSequence[0];
+    }
+
+    // Método para obter a sequência completa de notas
+    public string GetNoteSequence()
+    {
+        return string.Join(" ", noteSequence);
+    }
+
+    // Método para obter a nota atual
+    public string GetCurrentNote()
+    {
+        return currentNote;
+    }
+
+    // Método para adicionar notas à sequência
+    public void AddNoteToSequence(string note)
+    {
+        noteSequence.Add(note);
+        currentNote = note;
+    }
+
+    /// <summary>
+    /// Only the current note is accepted, and accepting it appends it again, so currentNote never
+    /// changes through this path.
+    /// </summary>
+    public void NotaTocada(string nota)
+    {
+        if (nota == currentNote)
+        {
+            AddNoteToSequence(nota);
+        }
+    }
+}
