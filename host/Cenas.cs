@@ -95,6 +95,9 @@ namespace Host
                     n.gameObject.AddComponent<BoxCollider2D>().isTrigger = true;
                     n.transform.position = new Vector3(200, 0, 0);
                     break;
+                case GameController _:
+                    Objeto("gameOverObj").SetActive(false); // a fase03/04/05 e a MusicUI o mostram
+                    break;
                 case MusicUI m:
                     // Os painéis de pausa, itens, opções e game over são os do GameController e da fase05
                     m.pause = Objeto("pauseObj");

@@ -13,19 +13,26 @@ using Xunit;
 public abstract class Jogo : IDisposable
 {
     readonly TextWriter saidaOriginal = Console.Out;
+    readonly string pastaOriginal = Directory.GetCurrentDirectory();
+    readonly string pasta = Path.Combine(Path.GetTempPath(), "jogo-" + Guid.NewGuid().ToString("N"));
     readonly StringWriter saida = new StringWriter();
     protected readonly Interpretador host;
 
     protected Jogo()
     {
-        var pasta = Path.Combine(Path.GetTempPath(), "jogo-" + Guid.NewGuid().ToString("N"));
         Directory.CreateDirectory(pasta);
         Directory.SetCurrentDirectory(pasta);
         Console.SetOut(saida);
         host = new Interpretador();
     }
 
-    public void Dispose() => Console.SetOut(saidaOriginal);
+    public void Dispose()
+    {
+        Console.SetOut(saidaOriginal);
+        Motor.Reiniciar();
+        Directory.SetCurrentDirectory(pastaOriginal);
+        Directory.Delete(pasta, true);
+    }
 
     // Carrega a cena e roda os comandos; devolve o que o host escreveu.
     protected string Abrir(string cena, params string[] comandos)

@@ -95,7 +95,7 @@ namespace UnityEngine
 
     public static class Random
     {
-        internal static System.Random gerador = new System.Random();
+        static readonly System.Random gerador = new System.Random();
 
         // O máximo fica de fora, como no Range de inteiros do Unity.
         public static int Range(int minInclusive, int maxExclusive) => gerador.Next(minInclusive, maxExclusive);
