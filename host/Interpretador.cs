@@ -62,7 +62,7 @@ namespace Host
                     default: throw new ArgumentException("comando desconhecido: " + partes[0]);
                 }
             }
-            catch (ArgumentException e)
+            catch (Exception e) when (e is ArgumentException || e is FormatException || e is InvalidCastException || e is OverflowException)
             {
                 Console.WriteLine("erro: " + e.Message);
             }
