@@ -95,8 +95,7 @@ namespace Host
         static Component ComponenteDoTipo(string tipo)
         {
             var t = typeof(Initial).Assembly.GetType(tipo ?? "") ?? throw new ArgumentException("tipo desconhecido: " + tipo);
-            return Motor.Objetos.Where(go => go.activeInHierarchy).Select(go => go.GetComponent(t)).FirstOrDefault(c => c != null)
-                ?? throw new ArgumentException($"nenhum {tipo} na cena");
+            return UnityEngine.Object.FindObjectOfType(t) as Component ?? throw new ArgumentException($"nenhum {tipo} na cena");
         }
 
         // Um evento de UI ligado no inspector: chama o método público do componente da cena.

@@ -31,7 +31,8 @@ namespace Simulacao
         // Volta ao estado de um jogo recém-aberto (os testes rodam um após o outro no mesmo processo).
         public static void Reiniciar()
         {
-            objetos.Clear(); cenas.Clear(); rotinas.Clear(); chamadas.Clear(); destruicoes.Clear();
+            EsvaziarCena();
+            cenas.Clear();
             cenaPedida = CenaAtual = null;
             quadroAtual = 0;
             Time.tempo = 0; Time.deltaTime = 0; Time.timeScale = 1;
@@ -49,10 +50,16 @@ namespace Simulacao
         // Carrega já, como o player faz com a primeira cena.
         public static void CarregarCena(string nome)
         {
-            foreach (var go in objetos.ToArray()) Destruir(go);
-            objetos.Clear(); rotinas.Clear(); chamadas.Clear(); destruicoes.Clear();
+            EsvaziarCena();
             CenaAtual = nome;
             cenas[nome].montar();
+        }
+
+        // Destrói os objetos da cena, com as suas corrotinas, Invoke e Destroy pendentes.
+        static void EsvaziarCena()
+        {
+            foreach (var go in objetos.ToArray()) Destruir(go);
+            objetos.Clear(); rotinas.Clear(); chamadas.Clear(); destruicoes.Clear();
         }
 
         // Um quadro: Start dos novos, Update, Invoke e corrotinas, Destroy e troca de cena.
@@ -85,7 +92,7 @@ namespace Simulacao
             foreach (var r in rotinas.ToList())
             {
                 if (!r.dono) { rotinas.Remove(r); continue; }
-                if (quadroAtual >= r.quadro && Time.tempo + Folga >= r.hora && rotinas.Contains(r)) Avancar(r);
+                if (quadroAtual >= r.quadro && Time.tempo + Folga >= r.hora) Avancar(r);
             }
 
             var mortos = destruicoes.Where(d => Time.tempo + Folga >= d.hora).ToList();

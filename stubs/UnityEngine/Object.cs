@@ -44,11 +44,14 @@ namespace UnityEngine
 
         public static void Destroy(Object obj, float t = 0f) => Motor.AgendarDestruicao(obj, t);
 
-        public static T FindObjectOfType<T>() where T : Object
+        public static T FindObjectOfType<T>() where T : Object => (T)FindObjectOfType(typeof(T));
+
+        // Só objetos ativos, como no Unity.
+        public static Object FindObjectOfType(Type type)
         {
             foreach (var go in Motor.Objetos)
             {
-                if (go.activeInHierarchy && go.GetComponent<T>() is T achado) return achado;
+                if (go.activeInHierarchy && go.GetComponent(type) is Component achado) return achado;
             }
             return null;
         }
