@@ -58,6 +58,7 @@ namespace Host
                     case "wait": Quadros(Numero(arg1)); break;
                     case "enter": Tocar(arg1, "OnTriggerEnter2D", "OnCollisionStay2D"); break;
                     case "leave": Tocar(arg1, "OnTriggerExit2D", "OnCollisionExit2D"); break;
+                    case "move": Mover(Numero(arg1)); break;
                     case "show": Mostrar(); break;
                     default: throw new ArgumentException("comando desconhecido: " + partes[0]);
                 }
@@ -144,13 +145,24 @@ namespace Host
             Quadros(0);
         }
 
+        static GameObject Player() =>
+            Motor.Objetos.FirstOrDefault(go => go.CompareTag("Player")) ?? throw new ArgumentException("sem Player nesta cena");
+
         // O Player toca (ou deixa) o objeto que tem o componente TIPO.
         void Tocar(string tipo, string gatilho, string colisao)
         {
-            var player = Motor.Objetos.FirstOrDefault(go => go.CompareTag("Player")) ?? throw new ArgumentException("sem Player nesta cena");
+            var player = Player();
             var alvo = ComponenteDoTipo(tipo).gameObject;
             alvo.SendMessage(gatilho, player.GetComponent<Collider2D>());
             alvo.SendMessage(colisao, new Collision2D(player));
+            Quadros(0);
+        }
+
+        // O Player anda até x, mantendo y e z.
+        void Mover(float x)
+        {
+            var player = Player().transform;
+            player.position = new Vector3(x, player.position.y, player.position.z);
             Quadros(0);
         }
 

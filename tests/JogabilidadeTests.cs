@@ -62,11 +62,10 @@ public class JogabilidadeTests : Jogo
     public void PlayerFicaDentroDaLarguraDoCollider()
     {
         Abrir("Fase01");
-        Obj("Player").transform.position = new Vector3(2000, 5, 0);
-        Rodar("wait 0.02");
+        Obj("Player").transform.position = new Vector3(0, 5, 0);
+        Rodar("move 2000");
         Assert.Equal(new Vector3(886, 5, 0), Obj("Player").transform.position);
-        Obj("Player").transform.position = new Vector3(-40, 5, 0);
-        Rodar("wait 0.02");
+        Rodar("move -40");
         Assert.Equal(86f, Obj("Player").transform.position.x);
     }
 
