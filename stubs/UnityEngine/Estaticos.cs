@@ -46,9 +46,6 @@ namespace UnityEngine
         const string Arquivo = "PlayerPrefs.txt";
         static Dictionary<string, object> valores;
 
-        // O Unity grava as preferências ao fechar o jogo.
-        static PlayerPrefs() => AppDomain.CurrentDomain.ProcessExit += (s, e) => { if (valores != null) Save(); };
-
         static Dictionary<string, object> Valores
         {
             get
