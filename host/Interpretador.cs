@@ -124,24 +124,27 @@ namespace Host
             Quadros(0);
         }
 
+        // Uma pessoa só usa o que está ativo e interativo.
+        static bool Usavel(Selectable s) => s.gameObject.activeInHierarchy && s.interactable;
+
         void Clicar(string nome)
         {
             var botao = Componente<Button>(nome);
-            if (botao.gameObject.activeInHierarchy && botao.interactable) botao.onClick.Invoke();
+            if (Usavel(botao)) botao.onClick.Invoke();
             Quadros(0);
         }
 
         void Digitar(string nome, string texto)
         {
             var campo = Componente<InputField>(nome);
-            if (campo.gameObject.activeInHierarchy && campo.interactable) campo.text = texto;
+            if (Usavel(campo)) campo.text = texto;
             Quadros(0);
         }
 
         void Deslizar(string nome, float valor)
         {
             var slider = Componente<Slider>(nome);
-            if (slider.gameObject.activeInHierarchy && slider.interactable) slider.value = valor;
+            if (Usavel(slider)) slider.value = valor;
             Quadros(0);
         }
 
