@@ -2,12 +2,13 @@ using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
-/// Keeps a list of note names and a current note; a matching played note is appended to the list.
+/// Keeps a list of note names and a current note; playing the current note moves on to the next one.
 /// </summary>
 public class FaseFinalController : MonoBehaviour
 {
     private List<string> noteSequence = new List<string>();
     private string currentNote;
+    private int currentNoteIndex;
 
     void Start()
     {
@@ -37,17 +38,19 @@ public class FaseFinalController : MonoBehaviour
     {
         noteSequence.Add(note);
         currentNote = note;
+        currentNoteIndex = noteSequence.Count - 1;
     }
 
     /// <summary>
-    /// Only the current note is accepted, and accepting it appends it again, so currentNote never
-    /// changes through this path.
+    /// Only the current note is accepted; it moves currentNote to the next note, back to the first
+    /// after the last.
     /// </summary>
     public void NotaTocada(string nota)
     {
         if (nota == currentNote)
         {
-            AddNoteToSequence(nota);
+            currentNoteIndex = (currentNoteIndex + 1) % noteSequence.Count;
+            currentNote = noteSequence[currentNoteIndex];
         }
     }
 }

@@ -12,7 +12,7 @@ public class FaseVolumeControl : MonoBehaviour
     private const string VolumePrefKey = "FaseMusic";
     private const string EffectsPrefKey = "FaseEffects";
 
-    void Update()
+    void Start()
     {
         // Carrega as configurações salvas (volume da música e efeitos)
         float savedVolume = PlayerPrefs.GetFloat(VolumePrefKey, 0.1f);  // 0.1f é o valor padrão caso não haja nada salvo

@@ -26,6 +26,7 @@ public class LevelTransition : MonoBehaviour
     {
         if (collision.CompareTag("Player"))
         {
+            StopAllCoroutines(); // para o fade-in ou um fade-out anterior, para não se sobreporem
             StartCoroutine(FadeOutAndLoadScene(nextSceneName));
         }
     }
@@ -56,8 +57,7 @@ public class LevelTransition : MonoBehaviour
         Color color = fadeImage.color;
         color.a = 0;
 
-        // Each trigger entry starts another coroutine, so repeated entries run overlapping fades
-        // and loads.
+        // A new trigger entry stops this fade and starts it again, so the scene is loaded once.
         for (float t = 0; t < fadeDuration; t += Time.deltaTime)
         {
             color.a = Mathf.Lerp(0, 1, t / fadeDuration);

@@ -20,7 +20,6 @@ public class Loja : MonoBehaviour
         {
             int saldoRestante = saldoAtual - custoPersonagem;
             Message.text = "Comprou!";
-            Message.text = "";
             PlayerPrefs.SetInt("coins", saldoRestante);
             PlayerPrefs.SetString("p3", "true");
 

@@ -160,6 +160,9 @@ public class MusicUI : MonoBehaviour
 
     void CheckNote(int pressedNote)
     {
+        // One press per note: presses before the scheduled advance below are ignored.
+        if (IsInvoking("ChangeNote")) return;
+
         if (noteSequence[currentNoteIndex] == GetNoteName(pressedNote))
         {
             score += 10;
@@ -171,8 +174,6 @@ public class MusicUI : MonoBehaviour
             SetNoteColor(Color.red);
         }
 
-        // Each press schedules its own advance, so two presses within 0.5 s both count against the
-        // same note, then skip one.
         Invoke("ChangeNote", 0.5f);
     }
 

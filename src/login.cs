@@ -40,11 +40,13 @@ public class login : MonoBehaviour
 
     private void CheckLockoutStatus()
     {
-        float lockoutEndTime = PlayerPrefs.GetFloat("LockoutEndTime", 0);
+        // Fim do bloqueio em segundos do relógio do sistema, que segue valendo depois de reabrir o jogo
+        long lockoutEndTime = long.Parse(PlayerPrefs.GetString("LockoutEndTime", "0"));
+        long now = System.DateTimeOffset.UtcNow.ToUnixTimeSeconds();
         
-        if (Time.time < lockoutEndTime)
+        if (now < lockoutEndTime)
         {
-            int remainingMinutes = Mathf.CeilToInt((lockoutEndTime - Time.time) / 60);
+            int remainingMinutes = Mathf.CeilToInt((lockoutEndTime - now) / 60f);
             messageText.text = $"Aguarde {remainingMinutes} minuto(s)";
             EmailField.interactable = false;
             PasswordField.interactable = false;
@@ -57,11 +59,12 @@ public class login : MonoBehaviour
 
     public void OnLoginButtonClicked(string scene)
     {
-        float lockoutEndTime = PlayerPrefs.GetFloat("LockoutEndTime", 0);
+        long lockoutEndTime = long.Parse(PlayerPrefs.GetString("LockoutEndTime", "0"));
+        long now = System.DateTimeOffset.UtcNow.ToUnixTimeSeconds();
         
-        if (Time.time < lockoutEndTime)
+        if (now < lockoutEndTime)
         {
-            int remainingMinutes = Mathf.CeilToInt((lockoutEndTime - Time.time) / 60);
+            int remainingMinutes = Mathf.CeilToInt((lockoutEndTime - now) / 60f);
             messageText.text = $"Aguarde {remainingMinutes} minuto(s)";
             return;
         }
@@ -92,8 +95,8 @@ public class login : MonoBehaviour
 
         if (attempts >= MAX_ATTEMPTS)
         {
-            float newLockoutEndTime = Time.time + LOCKOUT_DURATION;
-            PlayerPrefs.SetFloat("LockoutEndTime", newLockoutEndTime);
+            long newLockoutEndTime = System.DateTimeOffset.UtcNow.ToUnixTimeSeconds() + (long)LOCKOUT_DURATION;
+            PlayerPrefs.SetString("LockoutEndTime", newLockoutEndTime.ToString());
             messageText.text = $"Aguarde 5 minuto(s) para tentar novamente";
             EmailField.interactable = false;
             PasswordField.interactable = false;
@@ -110,7 +113,7 @@ public class login : MonoBehaviour
     private void ResetLockout()
     {
         PlayerPrefs.SetInt("LoginAttempts", 0);
-        PlayerPrefs.SetFloat("LockoutEndTime", 0);
+        PlayerPrefs.SetString("LockoutEndTime", "0");
         EmailField.interactable = true;
         PasswordField.interactable = true;
         messageText.text = "";

@@ -43,14 +43,19 @@ public class MenusTests : Jogo
     {
         PlayerPrefs.SetString("Email", "ana@x.com");
         PlayerPrefs.SetString("Senha", "123");
-        Abrir("Login", "type EmailField ana@x.com", "type PasswordField 0", "press Return", "press Return");
+        Abrir("Login", "wait 600", "type EmailField ana@x.com", "type PasswordField 0", "press Return", "press Return");
         Assert.Contains("scene Inicio", Rodar("press Return"));
-        Rodar("call Initial.LoadScenes Login", "type PasswordField 123", "press Return");
+        // O jogo reaberto (Time.time volta a 0) ainda espera os mesmos 5 minutos.
+        PlayerPrefs.Save();
+        new Host.Interpretador();
+        Abrir("Login", "type PasswordField 123", "press Return");
         Assert.Equal("Aguarde 5 minuto(s)", Comp<Text>("messageText").text);
         Assert.False(Comp<InputField>("PasswordField").interactable);
         Assert.Equal("Login", Simulacao.Motor.CenaAtual);
 
-        Rodar("wait 300");
+        // Passados os 5 minutos no relógio do sistema.
+        PlayerPrefs.SetString("LockoutEndTime", (System.DateTimeOffset.UtcNow.ToUnixTimeSeconds() - 1).ToString());
+        Rodar("wait 0.1");
         Assert.True(Comp<InputField>("PasswordField").interactable);
         Assert.Equal(0, PlayerPrefs.GetInt("LoginAttempts"));
         Assert.Contains("scene Menu", Rodar("type EmailField ana@x.com", "type PasswordField 123", "press Return"));

@@ -21,7 +21,8 @@ public class MusicaFinalTests : Jogo
     [Fact]
     public void AcertarAMaioriaMostraOsCreditosEVoltaAoMenu()
     {
-        Abrir("Fase05", "press Alpha1");
+        // Tocada duas vezes, a mesma nota conta uma vez só.
+        Abrir("Fase05", "press Alpha1", "press Alpha1");
         Assert.Equal("Pontuação: 10", Comp<TextMeshProUGUI>("scoreText").text);
         Assert.Equal(Color.green, Comp<TextMeshProUGUI>("currentNoteText").color);
         Rodar("wait 0.55");
@@ -60,7 +61,9 @@ public class MusicaFinalTests : Jogo
     {
         Abrir("Fase05");
         Assert.Equal("Dó Ré Mi Fá\nDó\n", Rodar("call FaseFinalController.GetNoteSequence", "call FaseFinalController.GetCurrentNote").Replace("\r", ""));
-        Rodar("call FaseFinalController.NotaTocada Ré", "call FaseFinalController.NotaTocada Dó");
-        Assert.Equal("Dó Ré Mi Fá Dó\n", Rodar("call FaseFinalController.GetNoteSequence").Replace("\r", ""));
+        // Só a nota atual é aceita, e tocá-la passa para a próxima.
+        Assert.Equal("Dó\nRé\n", Rodar("call FaseFinalController.NotaTocada Ré", "call FaseFinalController.GetCurrentNote",
+            "call FaseFinalController.NotaTocada Dó", "call FaseFinalController.GetCurrentNote").Replace("\r", ""));
+        Assert.Equal("Dó Ré Mi Fá\n", Rodar("call FaseFinalController.GetNoteSequence").Replace("\r", ""));
     }
 }

@@ -165,6 +165,8 @@ namespace Simulacao
         }
 
         internal static void Agendar(MonoBehaviour dono, string metodo, float segundos) => chamadas.Add((dono, metodo, Time.tempo + segundos));
+        internal static bool Agendado(MonoBehaviour dono, string metodo) => chamadas.Any(c => c.dono == dono && c.metodo == metodo);
+        internal static void PararRotinas(MonoBehaviour dono) => rotinas.RemoveAll(r => r.dono == dono);
 
         internal static void AgendarDestruicao(UnityEngine.Object alvo, float segundos) => destruicoes.Add((alvo, Time.tempo + segundos));
 

@@ -130,7 +130,9 @@ namespace UnityEngine
         internal bool iniciado;
 
         public Coroutine StartCoroutine(IEnumerator routine) => Motor.IniciarRotina(this, routine);
+        public void StopAllCoroutines() => Motor.PararRotinas(this);
         public void Invoke(string methodName, float time) => Motor.Agendar(this, methodName, time);
+        public bool IsInvoking(string methodName) => Motor.Agendado(this, methodName);
     }
 
     public class Transform : Component
