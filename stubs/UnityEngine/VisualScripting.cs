@@ -1,5 +1,5 @@
 // Substituto (stand-in) do motor Unity e do pacote Visual Scripting, não é o Unity: os invocadores
-// que os AotStubs nomeiam, e um tipo do namespace Playables que AotStubs.3.cs importa.
+// que os AotStubs nomeiam, e um tipo do namespace Playables que AotStubs.EventSystemsAndTimeline.cs importa.
 using System.Reflection;
 
 namespace Unity.VisualScripting
