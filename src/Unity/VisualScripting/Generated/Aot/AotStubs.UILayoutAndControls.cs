@@ -16,10 +16,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			// The operator is declared on UnityEngine.Object, not on HorizontalLayoutGroup, so
 			// this stub names the UI type but references the inherited base-class operator. The
-			// cast keeps the call bound to that overload. With both operands null, as here, the
-			// comparison yields true. Unity's overload also treats a destroyed object as equal to
-			// null, so this is not a plain reference comparison.
-			var result = (left == (UnityEngine.Object)right);
+			// operands' declared type keeps the call bound to that overload. With both operands
+			// null, as here, the comparison yields true. Unity's overload also treats a destroyed
+			// object as equal to null, so this is not a plain reference comparison.
+			var result = (left == right);
 			// The type arguments mirror the operator's signature: the two UnityEngine.Object
 			// parameters first, then the bool return. An ahead-of-time build only has native code
 			// for generic instantiations it can see at compile time. Changing these arguments
@@ -44,7 +44,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This references the same base-class operator as the equality stub, in its negated
 			// form. Two null operands yield false here, the mirror of the true from equality. C#
 			// requires == and != to be declared as a pair, so both are kept reachable.
-			var result = (left != (UnityEngine.Object)right);
+			var result = (left != right);
 			// This uses the same instantiation as the equality stub, since != has the same
 			// parameter and return types as ==.
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -84,7 +84,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			var result = (left == (UnityEngine.Object)right);
+			var result = (left == right);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -96,7 +96,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			var result = (left != (UnityEngine.Object)right);
+			var result = (left != right);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -119,7 +119,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			var result = (left == (UnityEngine.Object)right);
+			var result = (left == right);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -131,7 +131,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			var result = (left != (UnityEngine.Object)right);
+			var result = (left != right);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -154,7 +154,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			var result = (left == (UnityEngine.Object)right);
+			var result = (left == right);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -166,7 +166,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			var result = (left != (UnityEngine.Object)right);
+			var result = (left != right);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -189,7 +189,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			var result = (left == (UnityEngine.Object)right);
+			var result = (left == right);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -201,7 +201,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			var result = (left != (UnityEngine.Object)right);
+			var result = (left != right);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -224,7 +224,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			var result = (left == (UnityEngine.Object)right);
+			var result = (left == right);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -236,7 +236,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			var result = (left != (UnityEngine.Object)right);
+			var result = (left != right);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -259,7 +259,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			var result = (left == (UnityEngine.Object)right);
+			var result = (left == right);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -271,7 +271,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			var result = (left != (UnityEngine.Object)right);
+			var result = (left != right);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -294,7 +294,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			var result = (left == (UnityEngine.Object)right);
+			var result = (left == right);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -306,7 +306,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			var result = (left != (UnityEngine.Object)right);
+			var result = (left != right);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -329,7 +329,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			var result = (left == (UnityEngine.Object)right);
+			var result = (left == right);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -341,7 +341,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			var result = (left != (UnityEngine.Object)right);
+			var result = (left != right);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -364,7 +364,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			var result = (left == (UnityEngine.Object)right);
+			var result = (left == right);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -376,7 +376,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			var result = (left != (UnityEngine.Object)right);
+			var result = (left != right);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -399,7 +399,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			var result = (left == (UnityEngine.Object)right);
+			var result = (left == right);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -411,7 +411,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			var result = (left != (UnityEngine.Object)right);
+			var result = (left != right);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -434,7 +434,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			var result = (left == (UnityEngine.Object)right);
+			var result = (left == right);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -446,7 +446,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			var result = (left != (UnityEngine.Object)right);
+			var result = (left != right);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -469,7 +469,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			var result = (left == (UnityEngine.Object)right);
+			var result = (left == right);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -481,7 +481,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			var result = (left != (UnityEngine.Object)right);
+			var result = (left != right);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -504,7 +504,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			var result = (left == (UnityEngine.Object)right);
+			var result = (left == right);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -516,7 +516,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			var result = (left != (UnityEngine.Object)right);
+			var result = (left != right);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -539,7 +539,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			var result = (left == (UnityEngine.Object)right);
+			var result = (left == right);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -551,7 +551,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			var result = (left != (UnityEngine.Object)right);
+			var result = (left != right);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -574,7 +574,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			var result = (left == (UnityEngine.Object)right);
+			var result = (left == right);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -586,7 +586,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			var result = (left != (UnityEngine.Object)right);
+			var result = (left != right);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -613,7 +613,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			var result = (left == (UnityEngine.Object)right);
+			var result = (left == right);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -625,7 +625,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			var result = (left != (UnityEngine.Object)right);
+			var result = (left != right);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -648,7 +648,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			var result = (left == (UnityEngine.Object)right);
+			var result = (left == right);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -660,7 +660,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			var result = (left != (UnityEngine.Object)right);
+			var result = (left != right);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -683,7 +683,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			var result = (left == (UnityEngine.Object)right);
+			var result = (left == right);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
@@ -695,7 +695,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			var result = (left != (UnityEngine.Object)right);
+			var result = (left != right);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
