@@ -51,9 +51,9 @@ public class NotaSequenciaController : MonoBehaviour
         // Verifica entrada de teclas (1-7)
         for (int i = 1; i <= 7; i++)
         {
-            // KeyCode values for Alpha0 to Alpha9 equal their ASCII codes, so 48 + i maps i to
+            // Alpha0 to Alpha9 are consecutive KeyCode values, so Alpha0 + i maps i to
             // Alpha1..Alpha7.
-            if (Input.GetKeyDown((KeyCode)(48 + i))) // 48 é o ASCII de '0'
+            if (Input.GetKeyDown(KeyCode.Alpha0 + i))
             {
                 ProcessarNota(i);
                 // Only one key per frame is accepted.
