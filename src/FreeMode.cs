@@ -106,7 +106,7 @@ public class FreeMode : MonoBehaviour
         float distance = 2f; // Distância fixa em frente à câmera
 
         rt.position = cameraPosition + cameraForward * distance;
-        rt.localScale = new Vector3(1f, 1f, 1f);
+        rt.localScale = Vector3.one;
         rt.anchoredPosition = Vector2.zero;
     }
 

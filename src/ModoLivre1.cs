@@ -93,7 +93,7 @@ public class ModoLivre1 : MonoBehaviour
         // Places the menu 2 units along the camera's forward axis, e.g. camera at z = -10 facing
         // +z puts it at z = -8.
         menuRect.position = cameraPosition + cameraForward * distance;
-        menuRect.localScale = new Vector3(1, 1, 1);
+        menuRect.localScale = Vector3.one;
         // Setting anchoredPosition afterwards overrides the x/y just set, leaving only the depth
         // change from the world placement.
         menuRect.anchoredPosition = Vector2.zero;

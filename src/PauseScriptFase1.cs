@@ -110,7 +110,7 @@ public class PauseScriptFase1 : MonoBehaviour
         Vector3 cameraForward = uiCamera.transform.forward;
         float distance = 2f;
         menuRect.position = cameraPosition + cameraForward * distance;
-        menuRect.localScale = new Vector3(1, 1, 1);
+        menuRect.localScale = Vector3.one;
         // Setting anchoredPosition afterwards overrides the x/y just set, leaving only the depth
         // from the camera-based placement.
         menuRect.anchoredPosition = Vector2.zero;
