@@ -18,28 +18,28 @@ namespace Unity.VisualScripting.Generated.Aot
             // because the operator is declared on UnityEngine.Object and inherited. The stub is
             // named after the derived type, but the code it keeps is the base operator. The null
             // values do not matter, since the result is discarded.
-            UnityEngine.Object unity_unboxed_e0 = null;
-            UnityEngine.Object unity_unboxed_e1 = null;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
             // Assigning to the discard makes the compiler emit a call to the overloaded ==
             // operator. Unity's operator reports a destroyed object as equal to null, which a
             // plain reference comparison would not. With two null operands the result here is
             // true.
-            _ = unity_unboxed_e0 == unity_unboxed_e1;
+            _ = left == right;
 
             // The invoker is built with exactly these type arguments because an ahead-of-time
             // build cannot create a closed generic type at run time. Naming the instantiation here
             // makes the compiler emit it. The arguments must match the operator's signature: two
             // UnityEngine.Object operands and a bool result. Otherwise the graph's call looks for
             // an instantiation that was never generated.
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unity_unmanagedDelegate_staticInvoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
             // The first argument is in the target position and is null because a static operator
             // has no instance. The operands follow left, then right.
-            unity_unmanagedDelegate_staticInvoke.Invoke(null, unity_unboxed_e0, unity_unboxed_e1);
+            invoker.Invoke(null, left, right);
             // Each Invoke overload is a separate method and is kept only if something refers to
             // it. So the target-only overload is called as well as the one that takes operands.
             // Dropping either call can leave that overload out of an AOT build.
-            unity_unmanagedDelegate_staticInvoke.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -49,36 +49,36 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_InputSystem_UI_MultiplayerEventSystem_op_Inequality()
         {
-            UnityEngine.Object unity_unboxed_e0 = null;
-            UnityEngine.Object unity_unboxed_e1 = null;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
             // C# does not rewrite != as !(==); this compiles to a call to op_Inequality, which is
             // why it needs its own reference.
-            _ = unity_unboxed_e0 != unity_unboxed_e1;
+            _ = left != right;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unity_unmanagedDelegate_staticInvoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            unity_unmanagedDelegate_staticInvoke.Invoke(null, unity_unboxed_e0, unity_unboxed_e1);
-            unity_unmanagedDelegate_staticInvoke.Invoke(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_InputSystem_UI_TrackedDeviceRaycaster_op_Implicit()
         {
             // A single operand is enough, since the conversion is unary.
-            UnityEngine.Object unity_unboxed_e0 = null;
+            UnityEngine.Object operand = null;
             // The explicit cast binds to UnityEngine.Object's implicit conversion to bool. That
             // conversion is false for a null or destroyed object, so here it is false.
-            bool unity_unboxed_b = (bool)unity_unboxed_e0;
+            bool result = (bool)operand;
 
             // This instantiation has two type arguments, the operand and the bool result, to match
             // the one-parameter conversion. It is a different closed type from the three-argument
             // one the equality stubs use, so it needs its own reference.
-            StaticFunctionInvoker<UnityEngine.Object, bool> unity_unmanagedDelegate_staticInvoke = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
             // The target slot is null again; the one operand follows it.
-            unity_unmanagedDelegate_staticInvoke.Invoke(null, unity_unboxed_e0);
+            invoker.Invoke(null, operand);
             // This keeps the target-only overload for this instantiation as well.
-            unity_unmanagedDelegate_staticInvoke.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -88,14 +88,14 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_InputSystem_UI_TrackedDeviceRaycaster_op_Equality()
         {
-            UnityEngine.Object unity_unboxed_e0 = null;
-            UnityEngine.Object unity_unboxed_e1 = null;
-            _ = unity_unboxed_e0 == unity_unboxed_e1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left == right;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unity_unmanagedDelegate_staticInvoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            unity_unmanagedDelegate_staticInvoke.Invoke(null, unity_unboxed_e0, unity_unboxed_e1);
-            unity_unmanagedDelegate_staticInvoke.Invoke(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -104,14 +104,14 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_InputSystem_UI_TrackedDeviceRaycaster_op_Inequality()
         {
-            UnityEngine.Object unity_unboxed_e0 = null;
-            UnityEngine.Object unity_unboxed_e1 = null;
-            _ = unity_unboxed_e0 != unity_unboxed_e1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left != right;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unity_unmanagedDelegate_staticInvoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            unity_unmanagedDelegate_staticInvoke.Invoke(null, unity_unboxed_e0, unity_unboxed_e1);
-            unity_unmanagedDelegate_staticInvoke.Invoke(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -120,13 +120,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_InputSystem_UI_VirtualMouseInput_op_Implicit()
         {
-            UnityEngine.Object unity_unboxed_e0 = null;
-            bool unity_unboxed_b = (bool)unity_unboxed_e0;
+            UnityEngine.Object operand = null;
+            bool result = (bool)operand;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> unity_unmanagedDelegate_staticInvoke = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
-            unity_unmanagedDelegate_staticInvoke.Invoke(null, unity_unboxed_e0);
-            unity_unmanagedDelegate_staticInvoke.Invoke(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -135,14 +135,14 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_InputSystem_UI_VirtualMouseInput_op_Equality()
         {
-            UnityEngine.Object unity_unboxed_e0 = null;
-            UnityEngine.Object unity_unboxed_e1 = null;
-            _ = unity_unboxed_e0 == unity_unboxed_e1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left == right;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unity_unmanagedDelegate_staticInvoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            unity_unmanagedDelegate_staticInvoke.Invoke(null, unity_unboxed_e0, unity_unboxed_e1);
-            unity_unmanagedDelegate_staticInvoke.Invoke(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -151,14 +151,14 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_InputSystem_UI_VirtualMouseInput_op_Inequality()
         {
-            UnityEngine.Object unity_unboxed_e0 = null;
-            UnityEngine.Object unity_unboxed_e1 = null;
-            _ = unity_unboxed_e0 != unity_unboxed_e1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left != right;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unity_unmanagedDelegate_staticInvoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            unity_unmanagedDelegate_staticInvoke.Invoke(null, unity_unboxed_e0, unity_unboxed_e1);
-            unity_unmanagedDelegate_staticInvoke.Invoke(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -167,13 +167,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_InputSystem_OnScreen_OnScreenButton_op_Implicit()
         {
-            UnityEngine.Object unity_unboxed_e0 = null;
-            bool unity_unboxed_b = (bool)unity_unboxed_e0;
+            UnityEngine.Object operand = null;
+            bool result = (bool)operand;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> unity_unmanagedDelegate_staticInvoke = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
-            unity_unmanagedDelegate_staticInvoke.Invoke(null, unity_unboxed_e0);
-            unity_unmanagedDelegate_staticInvoke.Invoke(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -182,14 +182,14 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_InputSystem_OnScreen_OnScreenButton_op_Equality()
         {
-            UnityEngine.Object unity_unboxed_e0 = null;
-            UnityEngine.Object unity_unboxed_e1 = null;
-            _ = unity_unboxed_e0 == unity_unboxed_e1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left == right;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unity_unmanagedDelegate_staticInvoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            unity_unmanagedDelegate_staticInvoke.Invoke(null, unity_unboxed_e0, unity_unboxed_e1);
-            unity_unmanagedDelegate_staticInvoke.Invoke(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -198,14 +198,14 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_InputSystem_OnScreen_OnScreenButton_op_Inequality()
         {
-            UnityEngine.Object unity_unboxed_e0 = null;
-            UnityEngine.Object unity_unboxed_e1 = null;
-            _ = unity_unboxed_e0 != unity_unboxed_e1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left != right;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unity_unmanagedDelegate_staticInvoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            unity_unmanagedDelegate_staticInvoke.Invoke(null, unity_unboxed_e0, unity_unboxed_e1);
-            unity_unmanagedDelegate_staticInvoke.Invoke(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -214,13 +214,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_InputSystem_OnScreen_OnScreenControl_op_Implicit()
         {
-            UnityEngine.Object unity_unboxed_e0 = null;
-            bool unity_unboxed_b = (bool)unity_unboxed_e0;
+            UnityEngine.Object operand = null;
+            bool result = (bool)operand;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> unity_unmanagedDelegate_staticInvoke = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
-            unity_unmanagedDelegate_staticInvoke.Invoke(null, unity_unboxed_e0);
-            unity_unmanagedDelegate_staticInvoke.Invoke(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -229,14 +229,14 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_InputSystem_OnScreen_OnScreenControl_op_Equality()
         {
-            UnityEngine.Object unity_unboxed_e0 = null;
-            UnityEngine.Object unity_unboxed_e1 = null;
-            _ = unity_unboxed_e0 == unity_unboxed_e1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left == right;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unity_unmanagedDelegate_staticInvoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            unity_unmanagedDelegate_staticInvoke.Invoke(null, unity_unboxed_e0, unity_unboxed_e1);
-            unity_unmanagedDelegate_staticInvoke.Invoke(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -245,14 +245,14 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_InputSystem_OnScreen_OnScreenControl_op_Inequality()
         {
-            UnityEngine.Object unity_unboxed_e0 = null;
-            UnityEngine.Object unity_unboxed_e1 = null;
-            _ = unity_unboxed_e0 != unity_unboxed_e1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left != right;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unity_unmanagedDelegate_staticInvoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            unity_unmanagedDelegate_staticInvoke.Invoke(null, unity_unboxed_e0, unity_unboxed_e1);
-            unity_unmanagedDelegate_staticInvoke.Invoke(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -261,13 +261,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_InputSystem_OnScreen_OnScreenStick_op_Implicit()
         {
-            UnityEngine.Object unity_unboxed_e0 = null;
-            bool unity_unboxed_b = (bool)unity_unboxed_e0;
+            UnityEngine.Object operand = null;
+            bool result = (bool)operand;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> unity_unmanagedDelegate_staticInvoke = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
-            unity_unmanagedDelegate_staticInvoke.Invoke(null, unity_unboxed_e0);
-            unity_unmanagedDelegate_staticInvoke.Invoke(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -276,14 +276,14 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_InputSystem_OnScreen_OnScreenStick_op_Equality()
         {
-            UnityEngine.Object unity_unboxed_e0 = null;
-            UnityEngine.Object unity_unboxed_e1 = null;
-            _ = unity_unboxed_e0 == unity_unboxed_e1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left == right;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unity_unmanagedDelegate_staticInvoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            unity_unmanagedDelegate_staticInvoke.Invoke(null, unity_unboxed_e0, unity_unboxed_e1);
-            unity_unmanagedDelegate_staticInvoke.Invoke(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -292,14 +292,14 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_InputSystem_OnScreen_OnScreenStick_op_Inequality()
         {
-            UnityEngine.Object unity_unboxed_e0 = null;
-            UnityEngine.Object unity_unboxed_e1 = null;
-            _ = unity_unboxed_e0 != unity_unboxed_e1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left != right;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unity_unmanagedDelegate_staticInvoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            unity_unmanagedDelegate_staticInvoke.Invoke(null, unity_unboxed_e0, unity_unboxed_e1);
-            unity_unmanagedDelegate_staticInvoke.Invoke(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -308,13 +308,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_InputSystem_EnhancedTouch_TouchSimulation_op_Implicit()
         {
-            UnityEngine.Object unity_unboxed_e0 = null;
-            bool unity_unboxed_b = (bool)unity_unboxed_e0;
+            UnityEngine.Object operand = null;
+            bool result = (bool)operand;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> unity_unmanagedDelegate_staticInvoke = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
-            unity_unmanagedDelegate_staticInvoke.Invoke(null, unity_unboxed_e0);
-            unity_unmanagedDelegate_staticInvoke.Invoke(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -323,14 +323,14 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_InputSystem_EnhancedTouch_TouchSimulation_op_Equality()
         {
-            UnityEngine.Object unity_unboxed_e0 = null;
-            UnityEngine.Object unity_unboxed_e1 = null;
-            _ = unity_unboxed_e0 == unity_unboxed_e1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left == right;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unity_unmanagedDelegate_staticInvoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            unity_unmanagedDelegate_staticInvoke.Invoke(null, unity_unboxed_e0, unity_unboxed_e1);
-            unity_unmanagedDelegate_staticInvoke.Invoke(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -339,14 +339,14 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_InputSystem_EnhancedTouch_TouchSimulation_op_Inequality()
         {
-            UnityEngine.Object unity_unboxed_e0 = null;
-            UnityEngine.Object unity_unboxed_e1 = null;
-            _ = unity_unboxed_e0 != unity_unboxed_e1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left != right;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unity_unmanagedDelegate_staticInvoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            unity_unmanagedDelegate_staticInvoke.Invoke(null, unity_unboxed_e0, unity_unboxed_e1);
-            unity_unmanagedDelegate_staticInvoke.Invoke(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -356,13 +356,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TextContainer_op_Implicit()
         {
-            UnityEngine.Object unity_unboxed_e0 = null;
-            bool unity_unboxed_b = (bool)unity_unboxed_e0;
+            UnityEngine.Object operand = null;
+            bool result = (bool)operand;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> unity_unmanagedDelegate_staticInvoke = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
-            unity_unmanagedDelegate_staticInvoke.Invoke(null, unity_unboxed_e0);
-            unity_unmanagedDelegate_staticInvoke.Invoke(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -371,14 +371,14 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TextContainer_op_Equality()
         {
-            UnityEngine.Object unity_unboxed_e0 = null;
-            UnityEngine.Object unity_unboxed_e1 = null;
-            _ = unity_unboxed_e0 == unity_unboxed_e1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left == right;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unity_unmanagedDelegate_staticInvoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            unity_unmanagedDelegate_staticInvoke.Invoke(null, unity_unboxed_e0, unity_unboxed_e1);
-            unity_unmanagedDelegate_staticInvoke.Invoke(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -387,14 +387,14 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TextContainer_op_Inequality()
         {
-            UnityEngine.Object unity_unboxed_e0 = null;
-            UnityEngine.Object unity_unboxed_e1 = null;
-            _ = unity_unboxed_e0 != unity_unboxed_e1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left != right;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unity_unmanagedDelegate_staticInvoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            unity_unmanagedDelegate_staticInvoke.Invoke(null, unity_unboxed_e0, unity_unboxed_e1);
-            unity_unmanagedDelegate_staticInvoke.Invoke(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -403,13 +403,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TextMeshPro_op_Implicit()
         {
-            UnityEngine.Object unity_unboxed_e0 = null;
-            bool unity_unboxed_b = (bool)unity_unboxed_e0;
+            UnityEngine.Object operand = null;
+            bool result = (bool)operand;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> unity_unmanagedDelegate_staticInvoke = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
-            unity_unmanagedDelegate_staticInvoke.Invoke(null, unity_unboxed_e0);
-            unity_unmanagedDelegate_staticInvoke.Invoke(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -418,14 +418,14 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TextMeshPro_op_Equality()
         {
-            UnityEngine.Object unity_unboxed_e0 = null;
-            UnityEngine.Object unity_unboxed_e1 = null;
-            _ = unity_unboxed_e0 == unity_unboxed_e1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left == right;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unity_unmanagedDelegate_staticInvoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            unity_unmanagedDelegate_staticInvoke.Invoke(null, unity_unboxed_e0, unity_unboxed_e1);
-            unity_unmanagedDelegate_staticInvoke.Invoke(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -434,14 +434,14 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TextMeshPro_op_Inequality()
         {
-            UnityEngine.Object unity_unboxed_e0 = null;
-            UnityEngine.Object unity_unboxed_e1 = null;
-            _ = unity_unboxed_e0 != unity_unboxed_e1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left != right;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unity_unmanagedDelegate_staticInvoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            unity_unmanagedDelegate_staticInvoke.Invoke(null, unity_unboxed_e0, unity_unboxed_e1);
-            unity_unmanagedDelegate_staticInvoke.Invoke(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -450,13 +450,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TextMeshProUGUI_op_Implicit()
         {
-            UnityEngine.Object unity_unboxed_e0 = null;
-            bool unity_unboxed_b = (bool)unity_unboxed_e0;
+            UnityEngine.Object operand = null;
+            bool result = (bool)operand;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> unity_unmanagedDelegate_staticInvoke = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
-            unity_unmanagedDelegate_staticInvoke.Invoke(null, unity_unboxed_e0);
-            unity_unmanagedDelegate_staticInvoke.Invoke(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -465,14 +465,14 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TextMeshProUGUI_op_Equality()
         {
-            UnityEngine.Object unity_unboxed_e0 = null;
-            UnityEngine.Object unity_unboxed_e1 = null;
-            _ = unity_unboxed_e0 == unity_unboxed_e1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left == right;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unity_unmanagedDelegate_staticInvoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            unity_unmanagedDelegate_staticInvoke.Invoke(null, unity_unboxed_e0, unity_unboxed_e1);
-            unity_unmanagedDelegate_staticInvoke.Invoke(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -481,14 +481,14 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TextMeshProUGUI_op_Inequality()
         {
-            UnityEngine.Object unity_unboxed_e0 = null;
-            UnityEngine.Object unity_unboxed_e1 = null;
-            _ = unity_unboxed_e0 != unity_unboxed_e1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left != right;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unity_unmanagedDelegate_staticInvoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            unity_unmanagedDelegate_staticInvoke.Invoke(null, unity_unboxed_e0, unity_unboxed_e1);
-            unity_unmanagedDelegate_staticInvoke.Invoke(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -497,13 +497,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TMP_Asset_op_Implicit()
         {
-            UnityEngine.Object unity_unboxed_e0 = null;
-            bool unity_unboxed_b = (bool)unity_unboxed_e0;
+            UnityEngine.Object operand = null;
+            bool result = (bool)operand;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> unity_unmanagedDelegate_staticInvoke = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
-            unity_unmanagedDelegate_staticInvoke.Invoke(null, unity_unboxed_e0);
-            unity_unmanagedDelegate_staticInvoke.Invoke(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -512,14 +512,14 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TMP_Asset_op_Equality()
         {
-            UnityEngine.Object unity_unboxed_e0 = null;
-            UnityEngine.Object unity_unboxed_e1 = null;
-            _ = unity_unboxed_e0 == unity_unboxed_e1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left == right;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unity_unmanagedDelegate_staticInvoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            unity_unmanagedDelegate_staticInvoke.Invoke(null, unity_unboxed_e0, unity_unboxed_e1);
-            unity_unmanagedDelegate_staticInvoke.Invoke(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -528,14 +528,14 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TMP_Asset_op_Inequality()
         {
-            UnityEngine.Object unity_unboxed_e0 = null;
-            UnityEngine.Object unity_unboxed_e1 = null;
-            _ = unity_unboxed_e0 != unity_unboxed_e1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left != right;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unity_unmanagedDelegate_staticInvoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            unity_unmanagedDelegate_staticInvoke.Invoke(null, unity_unboxed_e0, unity_unboxed_e1);
-            unity_unmanagedDelegate_staticInvoke.Invoke(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -544,13 +544,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TMP_ColorGradient_op_Implicit()
         {
-            UnityEngine.Object unity_unboxed_e0 = null;
-            bool unity_unboxed_b = (bool)unity_unboxed_e0;
+            UnityEngine.Object operand = null;
+            bool result = (bool)operand;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> unity_unmanagedDelegate_staticInvoke = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
-            unity_unmanagedDelegate_staticInvoke.Invoke(null, unity_unboxed_e0);
-            unity_unmanagedDelegate_staticInvoke.Invoke(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -559,14 +559,14 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TMP_ColorGradient_op_Equality()
         {
-            UnityEngine.Object unity_unboxed_e0 = null;
-            UnityEngine.Object unity_unboxed_e1 = null;
-            _ = unity_unboxed_e0 == unity_unboxed_e1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left == right;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unity_unmanagedDelegate_staticInvoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            unity_unmanagedDelegate_staticInvoke.Invoke(null, unity_unboxed_e0, unity_unboxed_e1);
-            unity_unmanagedDelegate_staticInvoke.Invoke(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -575,14 +575,14 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TMP_ColorGradient_op_Inequality()
         {
-            UnityEngine.Object unity_unboxed_e0 = null;
-            UnityEngine.Object unity_unboxed_e1 = null;
-            _ = unity_unboxed_e0 != unity_unboxed_e1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left != right;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unity_unmanagedDelegate_staticInvoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            unity_unmanagedDelegate_staticInvoke.Invoke(null, unity_unboxed_e0, unity_unboxed_e1);
-            unity_unmanagedDelegate_staticInvoke.Invoke(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -591,13 +591,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TMP_Dropdown_op_Implicit()
         {
-            UnityEngine.Object unity_unboxed_e0 = null;
-            bool unity_unboxed_b = (bool)unity_unboxed_e0;
+            UnityEngine.Object operand = null;
+            bool result = (bool)operand;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> unity_unmanagedDelegate_staticInvoke = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
-            unity_unmanagedDelegate_staticInvoke.Invoke(null, unity_unboxed_e0);
-            unity_unmanagedDelegate_staticInvoke.Invoke(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -606,14 +606,14 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TMP_Dropdown_op_Equality()
         {
-            UnityEngine.Object unity_unboxed_e0 = null;
-            UnityEngine.Object unity_unboxed_e1 = null;
-            _ = unity_unboxed_e0 == unity_unboxed_e1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left == right;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unity_unmanagedDelegate_staticInvoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            unity_unmanagedDelegate_staticInvoke.Invoke(null, unity_unboxed_e0, unity_unboxed_e1);
-            unity_unmanagedDelegate_staticInvoke.Invoke(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -622,14 +622,14 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TMP_Dropdown_op_Inequality()
         {
-            UnityEngine.Object unity_unboxed_e0 = null;
-            UnityEngine.Object unity_unboxed_e1 = null;
-            _ = unity_unboxed_e0 != unity_unboxed_e1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left != right;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unity_unmanagedDelegate_staticInvoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            unity_unmanagedDelegate_staticInvoke.Invoke(null, unity_unboxed_e0, unity_unboxed_e1);
-            unity_unmanagedDelegate_staticInvoke.Invoke(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -638,13 +638,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TMP_FontAsset_op_Implicit()
         {
-            UnityEngine.Object unity_unboxed_e0 = null;
-            bool unity_unboxed_b = (bool)unity_unboxed_e0;
+            UnityEngine.Object operand = null;
+            bool result = (bool)operand;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> unity_unmanagedDelegate_staticInvoke = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
-            unity_unmanagedDelegate_staticInvoke.Invoke(null, unity_unboxed_e0);
-            unity_unmanagedDelegate_staticInvoke.Invoke(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -653,14 +653,14 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TMP_FontAsset_op_Equality()
         {
-            UnityEngine.Object unity_unboxed_e0 = null;
-            UnityEngine.Object unity_unboxed_e1 = null;
-            _ = unity_unboxed_e0 == unity_unboxed_e1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left == right;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unity_unmanagedDelegate_staticInvoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            unity_unmanagedDelegate_staticInvoke.Invoke(null, unity_unboxed_e0, unity_unboxed_e1);
-            unity_unmanagedDelegate_staticInvoke.Invoke(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -669,14 +669,14 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TMP_FontAsset_op_Inequality()
         {
-            UnityEngine.Object unity_unboxed_e0 = null;
-            UnityEngine.Object unity_unboxed_e1 = null;
-            _ = unity_unboxed_e0 != unity_unboxed_e1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left != right;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unity_unmanagedDelegate_staticInvoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            unity_unmanagedDelegate_staticInvoke.Invoke(null, unity_unboxed_e0, unity_unboxed_e1);
-            unity_unmanagedDelegate_staticInvoke.Invoke(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -685,13 +685,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TMP_InputField_op_Implicit()
         {
-            UnityEngine.Object unity_unboxed_e0 = null;
-            bool unity_unboxed_b = (bool)unity_unboxed_e0;
+            UnityEngine.Object operand = null;
+            bool result = (bool)operand;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> unity_unmanagedDelegate_staticInvoke = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
-            unity_unmanagedDelegate_staticInvoke.Invoke(null, unity_unboxed_e0);
-            unity_unmanagedDelegate_staticInvoke.Invoke(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -700,14 +700,14 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TMP_InputField_op_Equality()
         {
-            UnityEngine.Object unity_unboxed_e0 = null;
-            UnityEngine.Object unity_unboxed_e1 = null;
-            _ = unity_unboxed_e0 == unity_unboxed_e1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left == right;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unity_unmanagedDelegate_staticInvoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            unity_unmanagedDelegate_staticInvoke.Invoke(null, unity_unboxed_e0, unity_unboxed_e1);
-            unity_unmanagedDelegate_staticInvoke.Invoke(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -716,14 +716,14 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TMP_InputField_op_Inequality()
         {
-            UnityEngine.Object unity_unboxed_e0 = null;
-            UnityEngine.Object unity_unboxed_e1 = null;
-            _ = unity_unboxed_e0 != unity_unboxed_e1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left != right;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unity_unmanagedDelegate_staticInvoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            unity_unmanagedDelegate_staticInvoke.Invoke(null, unity_unboxed_e0, unity_unboxed_e1);
-            unity_unmanagedDelegate_staticInvoke.Invoke(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -732,13 +732,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TMP_InputValidator_op_Implicit()
         {
-            UnityEngine.Object unity_unboxed_e0 = null;
-            bool unity_unboxed_b = (bool)unity_unboxed_e0;
+            UnityEngine.Object operand = null;
+            bool result = (bool)operand;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> unity_unmanagedDelegate_staticInvoke = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
-            unity_unmanagedDelegate_staticInvoke.Invoke(null, unity_unboxed_e0);
-            unity_unmanagedDelegate_staticInvoke.Invoke(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -747,14 +747,14 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TMP_InputValidator_op_Equality()
         {
-            UnityEngine.Object unity_unboxed_e0 = null;
-            UnityEngine.Object unity_unboxed_e1 = null;
-            _ = unity_unboxed_e0 == unity_unboxed_e1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left == right;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unity_unmanagedDelegate_staticInvoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            unity_unmanagedDelegate_staticInvoke.Invoke(null, unity_unboxed_e0, unity_unboxed_e1);
-            unity_unmanagedDelegate_staticInvoke.Invoke(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -763,14 +763,14 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TMP_InputValidator_op_Inequality()
         {
-            UnityEngine.Object unity_unboxed_e0 = null;
-            UnityEngine.Object unity_unboxed_e1 = null;
-            _ = unity_unboxed_e0 != unity_unboxed_e1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left != right;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unity_unmanagedDelegate_staticInvoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            unity_unmanagedDelegate_staticInvoke.Invoke(null, unity_unboxed_e0, unity_unboxed_e1);
-            unity_unmanagedDelegate_staticInvoke.Invoke(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -779,13 +779,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TMP_PackageResourceImporterWindow_op_Implicit()
         {
-            UnityEngine.Object unity_unboxed_e0 = null;
-            bool unity_unboxed_b = (bool)unity_unboxed_e0;
+            UnityEngine.Object operand = null;
+            bool result = (bool)operand;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> unity_unmanagedDelegate_staticInvoke = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
-            unity_unmanagedDelegate_staticInvoke.Invoke(null, unity_unboxed_e0);
-            unity_unmanagedDelegate_staticInvoke.Invoke(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -794,14 +794,14 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TMP_PackageResourceImporterWindow_op_Equality()
         {
-            UnityEngine.Object unity_unboxed_e0 = null;
-            UnityEngine.Object unity_unboxed_e1 = null;
-            _ = unity_unboxed_e0 == unity_unboxed_e1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left == right;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unity_unmanagedDelegate_staticInvoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            unity_unmanagedDelegate_staticInvoke.Invoke(null, unity_unboxed_e0, unity_unboxed_e1);
-            unity_unmanagedDelegate_staticInvoke.Invoke(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -810,14 +810,14 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TMP_PackageResourceImporterWindow_op_Inequality()
         {
-            UnityEngine.Object unity_unboxed_e0 = null;
-            UnityEngine.Object unity_unboxed_e1 = null;
-            _ = unity_unboxed_e0 != unity_unboxed_e1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left != right;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unity_unmanagedDelegate_staticInvoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            unity_unmanagedDelegate_staticInvoke.Invoke(null, unity_unboxed_e0, unity_unboxed_e1);
-            unity_unmanagedDelegate_staticInvoke.Invoke(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -826,13 +826,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TMP_ScrollbarEventHandler_op_Implicit()
         {
-            UnityEngine.Object unity_unboxed_e0 = null;
-            bool unity_unboxed_b = (bool)unity_unboxed_e0;
+            UnityEngine.Object operand = null;
+            bool result = (bool)operand;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> unity_unmanagedDelegate_staticInvoke = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
-            unity_unmanagedDelegate_staticInvoke.Invoke(null, unity_unboxed_e0);
-            unity_unmanagedDelegate_staticInvoke.Invoke(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -841,14 +841,14 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TMP_ScrollbarEventHandler_op_Equality()
         {
-            UnityEngine.Object unity_unboxed_e0 = null;
-            UnityEngine.Object unity_unboxed_e1 = null;
-            _ = unity_unboxed_e0 == unity_unboxed_e1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left == right;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unity_unmanagedDelegate_staticInvoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            unity_unmanagedDelegate_staticInvoke.Invoke(null, unity_unboxed_e0, unity_unboxed_e1);
-            unity_unmanagedDelegate_staticInvoke.Invoke(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -857,14 +857,14 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TMP_ScrollbarEventHandler_op_Inequality()
         {
-            UnityEngine.Object unity_unboxed_e0 = null;
-            UnityEngine.Object unity_unboxed_e1 = null;
-            _ = unity_unboxed_e0 != unity_unboxed_e1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left != right;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unity_unmanagedDelegate_staticInvoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            unity_unmanagedDelegate_staticInvoke.Invoke(null, unity_unboxed_e0, unity_unboxed_e1);
-            unity_unmanagedDelegate_staticInvoke.Invoke(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -873,13 +873,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TMP_SelectionCaret_op_Implicit()
         {
-            UnityEngine.Object unity_unboxed_e0 = null;
-            bool unity_unboxed_b = (bool)unity_unboxed_e0;
+            UnityEngine.Object operand = null;
+            bool result = (bool)operand;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> unity_unmanagedDelegate_staticInvoke = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
-            unity_unmanagedDelegate_staticInvoke.Invoke(null, unity_unboxed_e0);
-            unity_unmanagedDelegate_staticInvoke.Invoke(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -888,14 +888,14 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TMP_SelectionCaret_op_Equality()
         {
-            UnityEngine.Object unity_unboxed_e0 = null;
-            UnityEngine.Object unity_unboxed_e1 = null;
-            _ = unity_unboxed_e0 == unity_unboxed_e1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left == right;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unity_unmanagedDelegate_staticInvoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            unity_unmanagedDelegate_staticInvoke.Invoke(null, unity_unboxed_e0, unity_unboxed_e1);
-            unity_unmanagedDelegate_staticInvoke.Invoke(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -904,14 +904,14 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TMP_SelectionCaret_op_Inequality()
         {
-            UnityEngine.Object unity_unboxed_e0 = null;
-            UnityEngine.Object unity_unboxed_e1 = null;
-            _ = unity_unboxed_e0 != unity_unboxed_e1;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left != right;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> unity_unmanagedDelegate_staticInvoke = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            unity_unmanagedDelegate_staticInvoke.Invoke(null, unity_unboxed_e0, unity_unboxed_e1);
-            unity_unmanagedDelegate_staticInvoke.Invoke(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -921,13 +921,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TMP_Settings_op_Implicit()
         {
-            UnityEngine.Object unity_unboxed_e0 = null;
-            bool unity_unboxed_b = (bool)unity_unboxed_e0;
+            UnityEngine.Object operand = null;
+            bool result = (bool)operand;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> unity_unmanagedDelegate_staticInvoke = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
-            unity_unmanagedDelegate_staticInvoke.Invoke(null, unity_unboxed_e0);
-            unity_unmanagedDelegate_staticInvoke.Invoke(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
     }
 }
